@@ -14,7 +14,7 @@ public class TutorialTests
 		Assert.All(tutorial.levels, level => Assert.NotNull(level));
 
 		LevelInfo.ObjectInfo floor = tutorial.levels[0][0];
-		Assert.Equal(new[] { 5, 4, 0, 19, 0, 3 }, new[] { floor.x, floor.y, floor.z, floor.layer, floor.kind, floor.variant });
+		Assert.Equal(new[] { 5, 4, 0, Layer.DECORATION, 0, 3 }, new[] { floor.x, floor.y, floor.z, floor.layer, floor.kind, floor.variant });
 
 		LevelInfo.ObjectInfo[] level4 = tutorial.levels[3];
 		LevelInfo.ObjectInfo wall = level4[level4.Length - 1];
